@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class Desafio : MonoBehaviour
 {
-    public Desafio()
-    {
-    }
-
     public virtual void Iniciar() => Application.OpenURL("https://www.youtube.com/watch?v=EXAMPLEVID1");
 
     public virtual void Main()

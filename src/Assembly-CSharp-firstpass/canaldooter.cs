@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class canaldooter : MonoBehaviour
 {
-    public canaldooter()
-    {
-    }
-
     public virtual void Iniciar() => Application.OpenURL("https://www.youtube.com/user/ExampleChannelB");
 
     public virtual void Main()

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class creditos : MonoBehaviour
 {
-    public creditos()
-    {
-    }
-
     public virtual void Iniciar()
     {
         GameObject.Find("PlayButton").transform.position = new Vector3(0, -57, 0);

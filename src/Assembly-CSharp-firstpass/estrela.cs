@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class estrela : MonoBehaviour
 {
-    public estrela()
-    {
-    }
-
     public virtual void Iniciar() => Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.Jumpcraft");
 
     public virtual void Main()

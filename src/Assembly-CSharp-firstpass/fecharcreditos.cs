@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class fecharcreditos : MonoBehaviour
 {
-    public fecharcreditos()
-    {
-    }
-
     public virtual void Iniciar()
     {
         GameObject.Find("norrezasobre").transform.position = new Vector3(0, -1000, 0);
